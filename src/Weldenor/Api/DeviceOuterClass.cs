@@ -6,6 +6,43 @@ using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace Weldenor.Api {
+
+  /// <summary>Holder for reflection information generated from Api/device.proto</summary>
+  public static class DeviceReflection {
+
+    #region Descriptor
+    /// <summary>File descriptor for Api/device.proto</summary>
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
+    private static pbr::FileDescriptor descriptor;
+
+    static DeviceReflection() {
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "ChBBcGkvZGV2aWNlLnByb3RvEgNhcGkaH2dvb2dsZS9wcm90b2J1Zi90aW1l",
+            "c3RhbXAucHJvdG8aE0NvbW1vbi9jb21tb24ucHJvdG8aDUFwaS9hcGkucHJv",
+            "dG8iMgoTQ3JlYXRlRGV2aWNlUmVxdWVzdBIbCgZkZXZpY2UYASABKAsyCy5h",
+            "cGkuRGV2aWNlIiMKEEdldERldmljZVJlcXVlc3QSDwoHZGV2X2V1aRgBIAEo",
+            "CSKYAgoRR2V0RGV2aWNlUmVzcG9uc2USGwoGZGV2aWNlGAEgASgLMgsuYXBp",
+            "LkRldmljZRIuCgpjcmVhdGVkX2F0GAIgASgLMhouZ29vZ2xlLnByb3RvYnVm",
+            "LlRpbWVzdGFtcBIuCgp1cGRhdGVkX2F0GAMgASgLMhouZ29vZ2xlLnByb3Rv",
+            "YnVmLlRpbWVzdGFtcBIwCgxsYXN0X3NlZW5fYXQYBCABKAsyGi5nb29nbGUu",
+            "cHJvdG9idWYuVGltZXN0YW1wEigKDWRldmljZV9zdGF0dXMYBSABKAsyES5h",
+            "cGkuRGV2aWNlU3RhdHVzEioKDWNsYXNzX2VuYWJsZWQYBiABKA4yEy5jb21t",
+            "b24uRGV2aWNlQ2xhc3NCD6oCDFdlbGRlbm9yLkFwaWIGcHJvdG8z"));
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] { global::Google.Protobuf.WellKnownTypes.TimestampReflection.Descriptor, global::Weldenor.Common.CommonReflection.Descriptor, global::Weldenor.Api.ApiReflection.Descriptor, },
+          new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::Weldenor.Api.CreateDeviceRequest), global::Weldenor.Api.CreateDeviceRequest.Parser, new[]{ "Device" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Weldenor.Api.GetDeviceRequest), global::Weldenor.Api.GetDeviceRequest.Parser, new[]{ "DevEui" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Weldenor.Api.GetDeviceResponse), global::Weldenor.Api.GetDeviceResponse.Parser, new[]{ "Device", "CreatedAt", "UpdatedAt", "LastSeenAt", "DeviceStatus", "ClassEnabled" }, null, null, null, null)
+          }));
+    }
+    #endregion
+
+  }
+
   #region Messages
   /// <summary>
   ///  Create the given device.
@@ -28,7 +65,7 @@ namespace Weldenor.Api {
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Weldenor.Api.DeviceReflection.Descriptor.MessageTypes[4]; }
+      get { return global::Weldenor.Api.DeviceReflection.Descriptor.MessageTypes[0]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -213,7 +250,7 @@ namespace Weldenor.Api {
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Weldenor.Api.DeviceReflection.Descriptor.MessageTypes[5]; }
+      get { return global::Weldenor.Api.DeviceReflection.Descriptor.MessageTypes[1]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -392,7 +429,7 @@ namespace Weldenor.Api {
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Weldenor.Api.DeviceReflection.Descriptor.MessageTypes[6]; }
+      get { return global::Weldenor.Api.DeviceReflection.Descriptor.MessageTypes[2]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

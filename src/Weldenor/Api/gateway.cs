@@ -3,6 +3,43 @@ using pbr = global::Google.Protobuf.Reflection;
 
 namespace Weldenor.Api
 {
+    /// <summary>Holder for reflection information generated from Api/gateway.proto</summary>
+    public static class GatewayReflection {
+
+      #region Descriptor
+      /// <summary>File descriptor for Api/gateway.proto</summary>
+      public static pbr::FileDescriptor Descriptor {
+        get { return descriptor; }
+      }
+      private static pbr::FileDescriptor descriptor;
+
+      static GatewayReflection() {
+        byte[] descriptorData = global::System.Convert.FromBase64String(
+            string.Concat(
+              "ChFBcGkvZ2F0ZXdheS5wcm90bxIDYXBpGh9nb29nbGUvcHJvdG9idWYvdGlt",
+              "ZXN0YW1wLnByb3RvGhNDb21tb24vY29tbW9uLnByb3RvIsICChlHZXRHYXRl",
+              "d2F5TWV0cmljc1Jlc3BvbnNlEiIKCnJ4X3BhY2tldHMYASABKAsyDi5jb21t",
+              "b24uTWV0cmljEiIKCnR4X3BhY2tldHMYAiABKAsyDi5jb21tb24uTWV0cmlj",
+              "EisKE3R4X3BhY2tldHNfcGVyX2ZyZXEYAyABKAsyDi5jb21tb24uTWV0cmlj",
+              "EisKE3J4X3BhY2tldHNfcGVyX2ZyZXEYBCABKAsyDi5jb21tb24uTWV0cmlj",
+              "EikKEXR4X3BhY2tldHNfcGVyX2RyGAUgASgLMg4uY29tbW9uLk1ldHJpYxIp",
+              "ChFyeF9wYWNrZXRzX3Blcl9kchgGIAEoCzIOLmNvbW1vbi5NZXRyaWMSLQoV",
+              "dHhfcGFja2V0c19wZXJfc3RhdHVzGAcgASgLMg4uY29tbW9uLk1ldHJpYyKL",
+              "AQohR2V0R2F0ZXdheUR1dHlDeWNsZU1ldHJpY3NSZXF1ZXN0EhIKCmdhdGV3",
+              "YXlfaWQYASABKAkSKQoFc3RhcnQYAiABKAsyGi5nb29nbGUucHJvdG9idWYu",
+              "VGltZXN0YW1wEicKA2VuZBgDIAEoCzIaLmdvb2dsZS5wcm90b2J1Zi5UaW1l",
+              "c3RhbXBCD6oCDFdlbGRlbm9yLkFwaWIGcHJvdG8z"));
+        descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+            new pbr::FileDescriptor[] { global::Google.Protobuf.WellKnownTypes.TimestampReflection.Descriptor, global::Weldenor.Common.CommonReflection.Descriptor, },
+            new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+              new pbr::GeneratedClrTypeInfo(typeof(global::Weldenor.Api.GetGatewayMetricsResponse), global::Weldenor.Api.GetGatewayMetricsResponse.Parser, new[]{ "RxPackets", "TxPackets", "TxPacketsPerFreq", "RxPacketsPerFreq", "TxPacketsPerDr", "RxPacketsPerDr", "TxPacketsPerStatus" }, null, null, null, null),
+              new pbr::GeneratedClrTypeInfo(typeof(global::Weldenor.Api.GetGatewayDutyCycleMetricsRequest), global::Weldenor.Api.GetGatewayDutyCycleMetricsRequest.Parser, new[]{ "GatewayId", "Start", "End" }, null, null, null, null)
+            }));
+      }
+      #endregion
+
+    }
+
     public sealed class GetGatewayMetricsResponse : pb::IMessage<GetGatewayMetricsResponse>
     , pb::IBufferMessage
     {
@@ -43,7 +80,7 @@ namespace Weldenor.Api
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
       public static pbr::MessageDescriptor Descriptor {
-        get { return global::Weldenor.Api.GatewayReflection.Descriptor.MessageTypes[12]; }
+        get { return global::Weldenor.Api.GatewayReflection.Descriptor.MessageTypes[0]; }
       }
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -392,7 +429,7 @@ namespace Weldenor.Api
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
       public static pbr::MessageDescriptor Descriptor {
-        get { return global::Weldenor.Api.GatewayReflection.Descriptor.MessageTypes[13]; }
+        get { return global::Weldenor.Api.GatewayReflection.Descriptor.MessageTypes[1]; }
       }
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -7,6 +7,41 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace Weldenor.Gateway {
 
+/// <summary>Holder for reflection information generated from Gateway/gw.proto</summary>
+public static class GwReflection {
+
+  #region Descriptor
+  /// <summary>File descriptor for Gateway/gw.proto</summary>
+  public static pbr::FileDescriptor Descriptor {
+    get { return descriptor; }
+  }
+  private static pbr::FileDescriptor descriptor;
+
+  static GwReflection() {
+    byte[] descriptorData = global::System.Convert.FromBase64String(
+        string.Concat(
+          "ChBHYXRld2F5L2d3LnByb3RvEgJndxoTQ29tbW9uL2NvbW1vbi5wcm90bxoY",
+          "R2F0ZXdheS9tb2R1bGF0aW9uLnByb3RvIocCChRDaGFubmVsQ29uZmlndXJh",
+          "dGlvbhIRCglmcmVxdWVuY3kYASABKA0SLQoRbW9kdWxhdGlvbl9sZWdhY3kY",
+          "AiABKA4yEi5jb21tb24uTW9kdWxhdGlvbhI6ChZsb3JhX21vZHVsYXRpb25f",
+          "Y29uZmlnGAMgASgLMhguZ3cuTG9yYU1vZHVsYXRpb25Db25maWdIABI4ChVm",
+          "c2tfbW9kdWxhdGlvbl9jb25maWcYBCABKAsyFy5ndy5Gc2tNb2R1bGF0aW9u",
+          "Q29uZmlnSAASDQoFYm9hcmQYBSABKA0SEwoLZGVtb2R1bGF0b3IYBiABKA1C",
+          "EwoRbW9kdWxhdGlvbl9jb25maWciXgoUTG9yYU1vZHVsYXRpb25Db25maWcS",
+          "GAoQYmFuZHdpZHRoX2xlZ2FjeRgBIAEoDRIRCgliYW5kd2lkdGgYAyABKA0S",
+          "GQoRc3ByZWFkaW5nX2ZhY3RvcnMYAiADKA1CE6oCEFdlbGRlbm9yLkdhdGV3",
+          "YXliBnByb3RvMw=="));
+    descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+        new pbr::FileDescriptor[] { global::Weldenor.Common.CommonReflection.Descriptor, global::Weldenor.Gateway.ModulationReflection.Descriptor, },
+        new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+          new pbr::GeneratedClrTypeInfo(typeof(global::Weldenor.Gateway.ChannelConfiguration), global::Weldenor.Gateway.ChannelConfiguration.Parser, new[]{ "Frequency", "ModulationLegacy", "LoraModulationConfig", "FskModulationConfig", "Board", "Demodulator" }, new[]{ "ModulationConfig" }, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::Weldenor.Gateway.LoraModulationConfig), global::Weldenor.Gateway.LoraModulationConfig.Parser, new[]{ "BandwidthLegacy", "Bandwidth", "SpreadingFactors" }, null, null, null, null)
+        }));
+  }
+  #endregion
+
+}
+
 #region Messages
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
 [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
@@ -26,7 +61,7 @@ public sealed class ChannelConfiguration : pb::IMessage<ChannelConfiguration>
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::Weldenor.Gateway.GwReflection.Descriptor.MessageTypes[27]; }
+    get { return global::Weldenor.Gateway.GwReflection.Descriptor.MessageTypes[0]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -400,7 +435,7 @@ public sealed class LoraModulationConfig : pb::IMessage<LoraModulationConfig>
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::Weldenor.Gateway.GwReflection.Descriptor.MessageTypes[28]; }
+    get { return global::Weldenor.Gateway.GwReflection.Descriptor.MessageTypes[1]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
