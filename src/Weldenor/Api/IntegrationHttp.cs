@@ -41,7 +41,7 @@ namespace Weldenor.Api {
     public static pbr::MessageDescriptor Descriptor {
       // Position of this message in ApplicationReflection's descriptor list. It has to follow the
       // message order there, or reflection and JSON output will describe the wrong type.
-      get { return ApplicationReflection.Descriptor.MessageTypes[15]; }
+      get { return ApplicationReflection.Descriptor.MessageTypes[2]; }
     }
 
     [sd::DebuggerNonUserCode]
@@ -267,7 +267,7 @@ namespace Weldenor.Api {
     [sd::DebuggerNonUserCode]
     [gcsr::GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return ApplicationReflection.Descriptor.MessageTypes[16]; }
+      get { return ApplicationReflection.Descriptor.MessageTypes[3]; }
     }
 
     [sd::DebuggerNonUserCode]
@@ -492,8 +492,8 @@ namespace Weldenor.Api {
     [sd::DebuggerNonUserCode]
     [gcsr::GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      // Index 17 in ApplicationReflection's message list, right after the response at 16.
-      get { return ApplicationReflection.Descriptor.MessageTypes[17]; }
+      // Index 4 in ApplicationReflection's message list, right after the response at 3.
+      get { return ApplicationReflection.Descriptor.MessageTypes[4]; }
     }
 
     [sd::DebuggerNonUserCode]

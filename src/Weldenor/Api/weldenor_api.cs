@@ -4,6 +4,43 @@ using pbr = global::Google.Protobuf.Reflection;
 
 namespace Weldenor.Api {
 
+/// <summary>Holder for reflection information generated from Api/application.proto</summary>
+public static class ApplicationReflection {
+
+  #region Descriptor
+  /// <summary>File descriptor for Api/application.proto</summary>
+  public static pbr::FileDescriptor Descriptor {
+    get { return descriptor; }
+  }
+  private static pbr::FileDescriptor descriptor;
+
+  static ApplicationReflection() {
+    byte[] descriptorData = global::System.Convert.FromBase64String(
+        string.Concat(
+          "ChVBcGkvYXBwbGljYXRpb24ucHJvdG8SA2FwaRoNQXBpL2FwaS5wcm90byI5",
+          "ChNJbnRlZ3JhdGlvbkxpc3RJdGVtEiIKBGtpbmQYASABKA4yFC5hcGkuSW50",
+          "ZWdyYXRpb25LaW5kIlkKGExpc3RJbnRlZ3JhdGlvbnNSZXNwb25zZRITCgt0",
+          "b3RhbF9jb3VudBgBIAEoDRIoCgZyZXN1bHQYAiADKAsyGC5hcGkuSW50ZWdy",
+          "YXRpb25MaXN0SXRlbSIzChlHZXRIdHRwSW50ZWdyYXRpb25SZXF1ZXN0EhYK",
+          "DmFwcGxpY2F0aW9uX2lkGAEgASgJIkcKGkdldEh0dHBJbnRlZ3JhdGlvblJl",
+          "c3BvbnNlEikKC2ludGVncmF0aW9uGAEgASgLMhQuYXBpLkh0dHBJbnRlZ3Jh",
+          "dGlvbiJJChxVcGRhdGVIdHRwSW50ZWdyYXRpb25SZXF1ZXN0EikKC2ludGVn",
+          "cmF0aW9uGAEgASgLMhQuYXBpLkh0dHBJbnRlZ3JhdGlvbkIPqgIMV2VsZGVu",
+          "b3IuQXBpYgZwcm90bzM="));
+    descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+        new pbr::FileDescriptor[] { global::Weldenor.Api.ApiReflection.Descriptor, },
+        new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+          new pbr::GeneratedClrTypeInfo(typeof(global::Weldenor.Api.IntegrationListItem), global::Weldenor.Api.IntegrationListItem.Parser, new[]{ "Kind" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::Weldenor.Api.ListIntegrationsResponse), global::Weldenor.Api.ListIntegrationsResponse.Parser, new[]{ "TotalCount", "Result" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::Weldenor.Api.GetHttpIntegrationRequest), global::Weldenor.Api.GetHttpIntegrationRequest.Parser, new[]{ "ApplicationId" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::Weldenor.Api.GetHttpIntegrationResponse), global::Weldenor.Api.GetHttpIntegrationResponse.Parser, new[]{ "Integration" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::Weldenor.Api.UpdateHttpIntegrationRequest), global::Weldenor.Api.UpdateHttpIntegrationRequest.Parser, new[]{ "Integration" }, null, null, null, null)
+        }));
+  }
+  #endregion
+
+}
+
 [System.Diagnostics.DebuggerNonUserCodeAttribute()]
 [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
@@ -19,7 +56,7 @@ public sealed partial class IntegrationListItem: pb::IMessage<IntegrationListIte
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::Weldenor.Api.ApplicationReflection.Descriptor.MessageTypes[11]; }
+    get { return global::Weldenor.Api.ApplicationReflection.Descriptor.MessageTypes[0]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -176,7 +213,7 @@ public sealed partial class ListIntegrationsResponse: pb::IMessage<ListIntegrati
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::Weldenor.Api.ApplicationReflection.Descriptor.MessageTypes[12]; }
+    get { return global::Weldenor.Api.ApplicationReflection.Descriptor.MessageTypes[1]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
