@@ -1,5 +1,6 @@
 using Google.Protobuf;
 using Weldenor.Api;
+using WeldeNor.Api.As.External.Api;
 using static Weldenor.Tests.MessageTests;
 
 namespace Weldenor.Tests;
@@ -10,11 +11,11 @@ public class IntegrationTests
     public void IntegrationListRoundTripsAndPrintsJson()
     {
         var response = new ListIntegrationsResponse { TotalCount = 2 };
-        response.Result.Add(new IntegrationListItem { Kind = IntegrationKind.Http });
-        response.Result.Add(new IntegrationListItem { Kind = IntegrationKind.GcpPubSub });
+        response.Result.Add(new Weldenor.Api.IntegrationListItem { Kind = Weldenor.Api.IntegrationKind.Http });
+        response.Result.Add(new Weldenor.Api.IntegrationListItem { Kind = Weldenor.Api.IntegrationKind.GcpPubSub });
 
         var decoded = RoundTrip(response, ListIntegrationsResponse.Parser);
-        Assert.Equal(IntegrationKind.GcpPubSub, decoded.Result[1].Kind);
+        Assert.Equal(Weldenor.Api.IntegrationKind.GcpPubSub, decoded.Result[1].Kind);
         Assert.Equal("{ \"totalCount\": 2, \"result\": [ { \"kind\": \"HTTP\" }, { \"kind\": \"GCP_PUB_SUB\" } ] }", decoded.ToString());
     }
 
@@ -61,5 +62,19 @@ public class IntegrationTests
         Assert.Equal(bytes, request.ToByteArray());
         Assert.Equal(bytes, request.Clone().ToByteArray());
         Assert.NotEqual(new GetHttpIntegrationRequest { ApplicationId = "app-1" }, request);
+    }
+
+    [Fact]
+    public void JoinedGcpPubSubAndHttpMessagesRoundTripAndPrintJson()
+    {
+        var response = RoundTrip(new GetGCPPubSubIntegrationResponse
+        {
+            Integration = new GCPPubSubIntegration { ApplicationId = 42, Credentials = "{}", ProjectId = "project", TopicName = "uplinks" },
+        }, GetGCPPubSubIntegrationResponse.Parser);
+        Assert.Equal("{ \"integration\": { \"applicationId\": \"42\", \"credentials\": \"{}\", \"projectId\": \"project\", "
+            + "\"topicName\": \"uplinks\" } }", response.ToString());
+
+        var delete = RoundTrip(new DeleteHTTPIntegrationRequest { ApplicationId = -7 }, DeleteHTTPIntegrationRequest.Parser);
+        Assert.Equal("{ \"applicationId\": \"-7\" }", delete.ToString());
     }
 }

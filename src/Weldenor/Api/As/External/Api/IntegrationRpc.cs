@@ -7,6 +7,56 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace WeldeNor.Api.As.External.Api {
 
+/// <summary>Holder for reflection information generated from Api/As/External/Api/application.proto</summary>
+public static class ApplicationReflection {
+
+  #region Descriptor
+  /// <summary>File descriptor for Api/As/External/Api/application.proto</summary>
+  public static pbr::FileDescriptor Descriptor {
+    get { return descriptor; }
+  }
+  private static pbr::FileDescriptor descriptor;
+
+  static ApplicationReflection() {
+    byte[] descriptorData = global::System.Convert.FromBase64String(
+        string.Concat(
+          "CiVBcGkvQXMvRXh0ZXJuYWwvQXBpL2FwcGxpY2F0aW9uLnByb3RvEgNhcGka",
+          "JUFwaS9Bcy9FeHRlcm5hbC9BcGkvaW50ZWdyYXRpb24ucHJvdG8iRwoaR2V0",
+          "SFRUUEludGVncmF0aW9uUmVzcG9uc2USKQoLaW50ZWdyYXRpb24YASABKAsy",
+          "FC5hcGkuSFRUUEludGVncmF0aW9uIkkKHFVwZGF0ZUhUVFBJbnRlZ3JhdGlv",
+          "blJlcXVlc3QSKQoLaW50ZWdyYXRpb24YASABKAsyFC5hcGkuSFRUUEludGVn",
+          "cmF0aW9uIjYKHERlbGV0ZUhUVFBJbnRlZ3JhdGlvblJlcXVlc3QSFgoOYXBw",
+          "bGljYXRpb25faWQYASABKAMiMAoWTGlzdEludGVncmF0aW9uUmVxdWVzdBIW",
+          "Cg5hcHBsaWNhdGlvbl9pZBgBIAEoAyI5ChNJbnRlZ3JhdGlvbkxpc3RJdGVt",
+          "EiIKBGtpbmQYASABKA4yFC5hcGkuSW50ZWdyYXRpb25LaW5kIlMKIUNyZWF0",
+          "ZUdDUFB1YlN1YkludGVncmF0aW9uUmVxdWVzdBIuCgtpbnRlZ3JhdGlvbhgB",
+          "IAEoCzIZLmFwaS5HQ1BQdWJTdWJJbnRlZ3JhdGlvbiI4Ch5HZXRHQ1BQdWJT",
+          "dWJJbnRlZ3JhdGlvblJlcXVlc3QSFgoOYXBwbGljYXRpb25faWQYASABKAMi",
+          "UQofR2V0R0NQUHViU3ViSW50ZWdyYXRpb25SZXNwb25zZRIuCgtpbnRlZ3Jh",
+          "dGlvbhgBIAEoCzIZLmFwaS5HQ1BQdWJTdWJJbnRlZ3JhdGlvbiJTCiFVcGRh",
+          "dGVHQ1BQdWJTdWJJbnRlZ3JhdGlvblJlcXVlc3QSLgoLaW50ZWdyYXRpb24Y",
+          "ASABKAsyGS5hcGkuR0NQUHViU3ViSW50ZWdyYXRpb24iOwohRGVsZXRlR0NQ",
+          "UHViU3ViSW50ZWdyYXRpb25SZXF1ZXN0EhYKDmFwcGxpY2F0aW9uX2lkGAEg",
+          "ASgDQh+qAhxXZWxkZU5vci5BcGkuQXMuRXh0ZXJuYWwuQXBpYgZwcm90bzM="));
+    descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+        new pbr::FileDescriptor[] { global::WeldeNor.Api.As.External.Api.IntegrationReflection.Descriptor, },
+        new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+          new pbr::GeneratedClrTypeInfo(typeof(global::WeldeNor.Api.As.External.Api.GetHTTPIntegrationResponse), global::WeldeNor.Api.As.External.Api.GetHTTPIntegrationResponse.Parser, new[]{ "Integration" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::WeldeNor.Api.As.External.Api.UpdateHTTPIntegrationRequest), global::WeldeNor.Api.As.External.Api.UpdateHTTPIntegrationRequest.Parser, new[]{ "Integration" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::WeldeNor.Api.As.External.Api.DeleteHTTPIntegrationRequest), global::WeldeNor.Api.As.External.Api.DeleteHTTPIntegrationRequest.Parser, new[]{ "ApplicationId" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::WeldeNor.Api.As.External.Api.ListIntegrationRequest), global::WeldeNor.Api.As.External.Api.ListIntegrationRequest.Parser, new[]{ "ApplicationId" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::WeldeNor.Api.As.External.Api.IntegrationListItem), global::WeldeNor.Api.As.External.Api.IntegrationListItem.Parser, new[]{ "Kind" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::WeldeNor.Api.As.External.Api.CreateGCPPubSubIntegrationRequest), global::WeldeNor.Api.As.External.Api.CreateGCPPubSubIntegrationRequest.Parser, new[]{ "Integration" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::WeldeNor.Api.As.External.Api.GetGCPPubSubIntegrationRequest), global::WeldeNor.Api.As.External.Api.GetGCPPubSubIntegrationRequest.Parser, new[]{ "ApplicationId" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::WeldeNor.Api.As.External.Api.GetGCPPubSubIntegrationResponse), global::WeldeNor.Api.As.External.Api.GetGCPPubSubIntegrationResponse.Parser, new[]{ "Integration" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::WeldeNor.Api.As.External.Api.UpdateGCPPubSubIntegrationRequest), global::WeldeNor.Api.As.External.Api.UpdateGCPPubSubIntegrationRequest.Parser, new[]{ "Integration" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::WeldeNor.Api.As.External.Api.DeleteGCPPubSubIntegrationRequest), global::WeldeNor.Api.As.External.Api.DeleteGCPPubSubIntegrationRequest.Parser, new[]{ "ApplicationId" }, null, null, null, null)
+        }));
+  }
+  #endregion
+
+}
+
 #region Messages
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 public sealed class GetHTTPIntegrationResponse : pb::IMessage<GetHTTPIntegrationResponse>
@@ -20,7 +70,7 @@ public sealed class GetHTTPIntegrationResponse : pb::IMessage<GetHTTPIntegration
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::WeldeNor.Api.As.External.Api.ApplicationReflection.Descriptor.MessageTypes[14]; }
+    get { return global::WeldeNor.Api.As.External.Api.ApplicationReflection.Descriptor.MessageTypes[0]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -163,7 +213,7 @@ public sealed class UpdateHTTPIntegrationRequest : pb::IMessage<UpdateHTTPIntegr
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::WeldeNor.Api.As.External.Api.ApplicationReflection.Descriptor.MessageTypes[15]; }
+    get { return global::WeldeNor.Api.As.External.Api.ApplicationReflection.Descriptor.MessageTypes[1]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -306,7 +356,7 @@ public sealed class DeleteHTTPIntegrationRequest : pb::IMessage<DeleteHTTPIntegr
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::WeldeNor.Api.As.External.Api.ApplicationReflection.Descriptor.MessageTypes[16]; }
+    get { return global::WeldeNor.Api.As.External.Api.ApplicationReflection.Descriptor.MessageTypes[2]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -443,7 +493,7 @@ public sealed class ListIntegrationRequest : pb::IMessage<ListIntegrationRequest
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::WeldeNor.Api.As.External.Api.ApplicationReflection.Descriptor.MessageTypes[17]; }
+    get { return global::WeldeNor.Api.As.External.Api.ApplicationReflection.Descriptor.MessageTypes[3]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -580,7 +630,7 @@ public sealed class IntegrationListItem : pb::IMessage<IntegrationListItem>
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::WeldeNor.Api.As.External.Api.ApplicationReflection.Descriptor.MessageTypes[18]; }
+    get { return global::WeldeNor.Api.As.External.Api.ApplicationReflection.Descriptor.MessageTypes[4]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

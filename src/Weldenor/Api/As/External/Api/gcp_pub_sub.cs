@@ -23,10 +23,10 @@ namespace WeldeNor.Api.As.External.Api {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static pbr::MessageDescriptor Descriptor {
-      // Index 45 is this message's position among the message types of the application descriptor.
+      // Index 5 is this message's position among the message types of the application descriptor.
       // It must stay in step with the order of messages in the schema, or reflection and JSON
       // would describe a different message.
-      get { return global::WeldeNor.Api.As.External.Api.ApplicationReflection.Descriptor.MessageTypes[45]; }
+      get { return global::WeldeNor.Api.As.External.Api.ApplicationReflection.Descriptor.MessageTypes[5]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -199,8 +199,8 @@ namespace WeldeNor.Api.As.External.Api {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static pbr::MessageDescriptor Descriptor {
-      // Index 46. The same ordering rule applies as for the other descriptors in this file.
-      get { return global::WeldeNor.Api.As.External.Api.ApplicationReflection.Descriptor.MessageTypes[46]; }
+      // Index 6. The same ordering rule applies as for the other descriptors in this file.
+      get { return global::WeldeNor.Api.As.External.Api.ApplicationReflection.Descriptor.MessageTypes[6]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -350,8 +350,8 @@ namespace WeldeNor.Api.As.External.Api {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static pbr::MessageDescriptor Descriptor {
-      // Index 47. The same ordering rule applies as for the other descriptors in this file.
-      get { return global::WeldeNor.Api.As.External.Api.ApplicationReflection.Descriptor.MessageTypes[47]; }
+      // Index 7. The same ordering rule applies as for the other descriptors in this file.
+      get { return global::WeldeNor.Api.As.External.Api.ApplicationReflection.Descriptor.MessageTypes[7]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -502,8 +502,8 @@ namespace WeldeNor.Api.As.External.Api {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static pbr::MessageDescriptor Descriptor {
-      // Index 48. The same ordering rule applies as for the other descriptors in this file.
-      get { return global::WeldeNor.Api.As.External.Api.ApplicationReflection.Descriptor.MessageTypes[48]; }
+      // Index 8. The same ordering rule applies as for the other descriptors in this file.
+      get { return global::WeldeNor.Api.As.External.Api.ApplicationReflection.Descriptor.MessageTypes[8]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -654,8 +654,8 @@ namespace WeldeNor.Api.As.External.Api {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static pbr::MessageDescriptor Descriptor {
-      // Index 49. The same ordering rule applies as for the other descriptors in this file.
-      get { return global::WeldeNor.Api.As.External.Api.ApplicationReflection.Descriptor.MessageTypes[49]; }
+      // Index 9. The same ordering rule applies as for the other descriptors in this file.
+      get { return global::WeldeNor.Api.As.External.Api.ApplicationReflection.Descriptor.MessageTypes[9]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
