@@ -72,6 +72,8 @@ public class ServiceTests : IAsyncLifetime
         var error = await Assert.ThrowsAsync<RpcException>(() =>
             Call("DeleteGcpPubSubIntegration", new DeleteGCPPubSubIntegrationRequest { ApplicationId = 42 }, Empty.Parser));
         Assert.Equal(StatusCode.Unimplemented, error.StatusCode);
+        // The base class answered, not the host's fallback for a method that was never bound.
+        Assert.NotEqual("Method is unimplemented.", error.Status.Detail);
     }
 
     private sealed class TestService : ApplicationService.ApplicationServiceBase
