@@ -48,7 +48,7 @@ sealed class InMemoryApplicationService : ApplicationService.ApplicationServiceB
 
     public override Task<CreateApplicationResponse> Create(CreateApplicationRequest request, ServerCallContext context)
     {
-        var application = request.Application.Clone();
+        var application = request.Application?.Clone() ?? new Application();
         application.Id = Guid.NewGuid().ToString();
         applications[application.Id] = application;
         return Task.FromResult(new CreateApplicationResponse { Id = application.Id });
